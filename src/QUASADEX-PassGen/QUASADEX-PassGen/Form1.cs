@@ -72,7 +72,6 @@ namespace CyroZa
             wordList.Add("jute");
             wordList.Add("cane");
             wordList.Add("when");
-            wordList.Add("plan");
             wordList.Add("weep");
             wordList.Add("keep");
             wordList.Add("reds");
@@ -157,7 +156,6 @@ namespace CyroZa
             wordList.Add("just");
             wordList.Add("keen");
             wordList.Add("knew");
-            wordList.Add("know");
             wordList.Add("meet");
             wordList.Add("menu");
             wordList.Add("mass");
