@@ -21,7 +21,7 @@ namespace CyroZa.Tests
         static string[] Generate(Form form, int qty, bool mix, bool cap, bool num, bool spec)
         {
             Find<NumericUpDown>(form, "noOfPasswords").Value = qty;
-            Find<CheckBox>(form, "minEight").Checked = mix;
+            Find<CheckBox>(form, "mixOrder").Checked = mix;
             Find<CheckBox>(form, "incCap").Checked = cap;
             Find<CheckBox>(form, "incNum").Checked = num;
             Find<CheckBox>(form, "incSpec").Checked = spec;

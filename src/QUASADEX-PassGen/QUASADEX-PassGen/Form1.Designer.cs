@@ -32,7 +32,7 @@ namespace CyroZa
             this.passwordOutput = new System.Windows.Forms.TextBox();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
-            this.minEight = new System.Windows.Forms.CheckBox();
+            this.mixOrder = new System.Windows.Forms.CheckBox();
             this.incCap = new System.Windows.Forms.CheckBox();
             this.incSpec = new System.Windows.Forms.CheckBox();
             this.incNum = new System.Windows.Forms.CheckBox();
@@ -77,15 +77,15 @@ namespace CyroZa
             this.toolStripStatusLabel1.Size = new System.Drawing.Size(272, 20);
             this.toolStripStatusLabel1.Text = "More tools available at http://tools.example";
             // 
-            // minEight
+            // mixOrder
             // 
-            this.minEight.AutoSize = true;
-            this.minEight.Location = new System.Drawing.Point(255, 126);
-            this.minEight.Name = "minEight";
-            this.minEight.Size = new System.Drawing.Size(123, 20);
-            this.minEight.TabIndex = 2;
-            this.minEight.Text = "Mix up the order";
-            this.minEight.UseVisualStyleBackColor = true;
+            this.mixOrder.AutoSize = true;
+            this.mixOrder.Location = new System.Drawing.Point(255, 126);
+            this.mixOrder.Name = "mixOrder";
+            this.mixOrder.Size = new System.Drawing.Size(123, 20);
+            this.mixOrder.TabIndex = 2;
+            this.mixOrder.Text = "Mix up the order";
+            this.mixOrder.UseVisualStyleBackColor = true;
             // 
             // incCap
             // 
@@ -217,7 +217,7 @@ namespace CyroZa
             this.Controls.Add(this.incNum);
             this.Controls.Add(this.incSpec);
             this.Controls.Add(this.incCap);
-            this.Controls.Add(this.minEight);
+            this.Controls.Add(this.mixOrder);
             this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.passwordOutput);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -238,7 +238,7 @@ namespace CyroZa
         private System.Windows.Forms.TextBox passwordOutput;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
-        private System.Windows.Forms.CheckBox minEight;
+        private System.Windows.Forms.CheckBox mixOrder;
         private System.Windows.Forms.CheckBox incCap;
         private System.Windows.Forms.CheckBox incSpec;
         private System.Windows.Forms.CheckBox incNum;

@@ -195,7 +195,7 @@ namespace CyroZa
         {
             passwordOutput.Clear();
 
-            GeneratePasswords(noOfPasswords.Value, minEight.Checked, incCap.Checked, incNum.Checked, incSpec.Checked);
+            GeneratePasswords(noOfPasswords.Value, mixOrder.Checked, incCap.Checked, incNum.Checked, incSpec.Checked);
         }
 
         private void GeneratePasswords(decimal qty, bool checked1, bool checked2, bool checked3, bool checked4)
