@@ -20,7 +20,7 @@ namespace CyroZa
         ArrayList wordList = new ArrayList();
         ArrayList specList = new ArrayList();
 
-        SecureRandom index1 = new SecureRandom();
+        SecureRandom wordIndex = new SecureRandom();
         SecureRandom number = new SecureRandom();
         SecureRandom special = new SecureRandom();
         SecureRandom layout = new SecureRandom();
@@ -198,24 +198,24 @@ namespace CyroZa
             GeneratePasswords(noOfPasswords.Value, mixOrder.Checked, incCap.Checked, incNum.Checked, incSpec.Checked);
         }
 
-        private void GeneratePasswords(decimal qty, bool checked1, bool checked2, bool checked3, bool checked4)
+        private void GeneratePasswords(decimal qty, bool mixed, bool withCaps, bool withNum, bool withSpec)
         {
             for (int count = 0; count < qty; count++)
             {
                 password = "";
-                word1 = wordList[index1.Next(0, wordList.Count)].ToString();
-                word2 = wordList[index1.Next(0, wordList.Count)].ToString();
+                word1 = wordList[wordIndex.Next(0, wordList.Count)].ToString();
+                word2 = wordList[wordIndex.Next(0, wordList.Count)].ToString();
                 num = number.Next(22, 99).ToString();
                 specChar = specList[special.Next(0, specList.Count)].ToString();
 
-                if (checked1)
+                if (mixed)
                 {
                     pickLayout = layout.Next(1, 11);
                     switch (pickLayout)
                     {
                         case 1:
                             password += word1;
-                            if (checked2)
+                            if (withCaps)
 
                                 password += word2.ToUpper();
 
@@ -223,22 +223,22 @@ namespace CyroZa
 
                                 password += word2;
 
-                            if (checked3)
+                            if (withNum)
 
                                 password += num;
 
-                            if (checked4)
+                            if (withSpec)
 
                                 password += specChar;
                             break;
 
                         case 2:
-                            if (checked4)
+                            if (withSpec)
 
                                 password += specChar;
 
                             password += word1;
-                            if (checked2)
+                            if (withCaps)
 
                                 password += word2.ToUpper();
 
@@ -246,14 +246,14 @@ namespace CyroZa
 
                                 password += word2;
 
-                            if (checked3)
+                            if (withNum)
 
                                 password += num;
 
                             break;
 
                         case 3:
-                            if (checked2)
+                            if (withCaps)
 
                                 password += word2.ToUpper();
 
@@ -261,19 +261,19 @@ namespace CyroZa
 
                                 password += word2;
 
-                            if (checked4)
+                            if (withSpec)
 
                                 password += specChar;
 
                             password += word1;
-                            if (checked3)
+                            if (withNum)
 
                                 password += num;
 
                             break;
 
                         case 4:
-                            if (checked2)
+                            if (withCaps)
 
                                 password += word2.ToUpper();
 
@@ -282,11 +282,11 @@ namespace CyroZa
                                 password += word2;
 
                             password += word1;
-                            if (checked4)
+                            if (withSpec)
 
                                 password += specChar;
 
-                            if (checked3)
+                            if (withNum)
 
                                 password += num;
 
@@ -294,15 +294,15 @@ namespace CyroZa
 
                         case 5:
                             password += word1;
-                            if (checked4)
+                            if (withSpec)
 
                                 password += specChar;
 
-                            if (checked3)
+                            if (withNum)
 
                                 password += num;
 
-                            if (checked2)
+                            if (withCaps)
 
                                 password += word2.ToUpper();
 
@@ -313,11 +313,11 @@ namespace CyroZa
                             break;
 
                         case 6:
-                            if (checked3)
+                            if (withNum)
 
                                 password += num;
 
-                            if (checked2)
+                            if (withCaps)
 
                                 password += word2.ToUpper();
 
@@ -326,7 +326,7 @@ namespace CyroZa
                                 password += word2;
 
                             password += word1;
-                            if (checked4)
+                            if (withSpec)
 
                                 password += specChar;
 
@@ -334,11 +334,11 @@ namespace CyroZa
 
                         case 7:
                             password += word1;
-                            if (checked3)
+                            if (withNum)
 
                                 password += num;
 
-                            if (checked2)
+                            if (withCaps)
 
                                 password += word2.ToUpper();
 
@@ -346,14 +346,14 @@ namespace CyroZa
 
                                 password += word2;
 
-                            if (checked4)
+                            if (withSpec)
 
                                 password += specChar;
 
                             break;
 
                         case 8:
-                            if (checked2)
+                            if (withCaps)
 
                                 password += word2.ToUpper();
 
@@ -361,11 +361,11 @@ namespace CyroZa
 
                                 password += word2;
 
-                            if (checked3)
+                            if (withNum)
 
                                 password += num;
 
-                            if (checked4)
+                            if (withSpec)
 
                                 password += specChar;
 
@@ -373,16 +373,16 @@ namespace CyroZa
                             break;
 
                         case 9:
-                            if (checked4)
+                            if (withSpec)
 
                                 password += specChar;
 
-                            if (checked3)
+                            if (withNum)
 
                                 password += num;
 
                             password += word1;
-                            if (checked2)
+                            if (withCaps)
 
                                 password += word2.ToUpper();
 
@@ -393,16 +393,16 @@ namespace CyroZa
                             break;
 
                         case 10:
-                            if (checked4)
+                            if (withSpec)
 
                                 password += specChar;
 
                             password += word1;
-                            if (checked3)
+                            if (withNum)
 
                                 password += num;
 
-                            if (checked2)
+                            if (withCaps)
 
                                 password += word2.ToUpper();
 
@@ -419,7 +419,7 @@ namespace CyroZa
                 else
                 {
                     password += word1;
-                    if (checked2)
+                    if (withCaps)
 
                         password += word2.ToUpper();
 
@@ -427,11 +427,11 @@ namespace CyroZa
 
                         password += word2;
 
-                    if (checked3)
+                    if (withNum)
 
                         password += num;
 
-                    if (checked4)
+                    if (withSpec)
 
                         password += specChar;
                 }
